@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+using System.Net;
+using System.IO;
+using System.Xml.Serialization;
+
+namespace iOSRemoteConnector
+{
+    public class iOSSocket
+    {
+        private static Int32 nextPortNumber = 60000;
+        public Int32 portNumber { get; set; }
+        private String uuid = null;
+        private TcpListener server = null;
+        private StreamWriter logger = null;
+        private IPAddress ip = null;
+
+        public Queue<MethodCall> methodQueue = null;
+
+        public iOSSocket(String identification)
+        {
+            uuid = identification;
+            ip = IPAddress.Parse("192.168.0.100");
+            methodQueue = new Queue<MethodCall>();
+
+            String filename = "log" + uuid + ".txt";
+            logger = new StreamWriter(Path.Combine("C:\\Temp\\Logs", filename));
+
+            portNumber = nextPortNumber;
+            nextPortNumber++;
+        }
+
+        public void RunServer()
+        {
+            try
+            {
+                server = new TcpListener(ip, portNumber);
+                logger.WriteLine(server.LocalEndpoint.ToString());
+                logger.Flush();
+                server.Start();
+            }
+            catch (SocketException se)
+            {
+                logger.WriteLine(se);
+                logger.Flush();
+            }
+
+
+            logger.WriteLine("Waiting on The Connection");
+            logger.Flush();
+            Socket iPhoneConnection = server.AcceptSocket();
+            if (iPhoneConnection.Connected)
+            {
+                logger.WriteLine("Connected");
+                logger.Flush();
+                NetworkStream networkStream = new NetworkStream(iPhoneConnection);
+                StreamWriter writer = new StreamWriter(networkStream);
+                StreamReader reader = new StreamReader(networkStream);
+
+                while (true)
+                {
+                    if (methodQueue.Count > 0)
+                    {
+                        MethodCall call = methodQueue.Dequeue();
+                        writer.WriteLine(call.ToString());
+                        writer.Flush();
+                        logger.WriteLine(call);
+                        logger.Flush();
+                    }
+                }
+            }
+            logger.Close();
+            iPhoneConnection.Close();
+        }
+
+        public void EndServer()
+        {
+        }
+    }
+}
