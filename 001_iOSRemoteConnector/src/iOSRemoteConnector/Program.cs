@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using Microsoft.ServiceModel.Web;
 
@@ -9,7 +10,7 @@ namespace iOSRemoteConnector
         public static void Main(string[] args)
         {
             Console.WriteLine("Initiating host communication...");
-            Uri[] urilist = { new Uri("http://192.168.0.100:50010/iOSRemoteConnector") };
+            Uri[] urilist = { new Uri("http://" + ConfigurationManager.AppSettings["ServerAddress"] + ":50010/iOSRemoteConnector") };
             WebServiceHost2 host = new WebServiceHost2(typeof(Service1), false, urilist);
             host.Open();
 

@@ -19,12 +19,14 @@ namespace iOSRemoteConnector
         static Int32 totalNumberOfBytes = 0;
         static Int32 currentNumberOfBytes = 0;
 
+        [OperationContract]
         [WebGet(UriTemplate = "/{identifier}/iphonetest")]
         public String testPost(String identifier)
         {
             return "Success For Surface Bridge";
        }
 
+        [OperationContract]
         [WebInvoke(Method = "GET", UriTemplate = "/{identifier}/download/{filename}/")]
         public Byte[] Upload(String identifier, String filename)
         {
@@ -49,6 +51,7 @@ namespace iOSRemoteConnector
             return bytes;
         }
 
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/uploadstart/{name}/{type}/{numbytestotal}")]
         public void startDownload(string identifier, string name, string type, string numbytestotal)
         {
@@ -73,6 +76,7 @@ namespace iOSRemoteConnector
 
 
         // here i will parse it into a chunk of a byte array
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/upload/{name}/{type}/{numbytestransfer}")]
         public void runDownload(string identifier, Stream data, string name, string type, string numbytestransfer)
         {
@@ -104,6 +108,7 @@ namespace iOSRemoteConnector
             Debug.WriteLine(name + "." + type + " " + totalBytesRead + " of " + totalNumberOfBytes + " " + totalBytesRead / totalNumberOfBytes);
         }
 
+        [OperationContract]
         [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/uploadfinish/{name}/{type}")]
         public void finishDownload(string identifier, string name, string type)
         {
@@ -115,6 +120,7 @@ namespace iOSRemoteConnector
             dev.OnFileReceived(key);
         }
 
+       [OperationContract]
        [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/register")]
        public Int32 RegisteriPhone(string identifier)
        {
@@ -127,6 +133,7 @@ namespace iOSRemoteConnector
                Devices.AddNewDevice(newDevice);
 
                Thread connectThread = new Thread(new ThreadStart(socket.RunServer));
+               connectThread.IsBackground = true; // ends with the connector
                connectThread.Start();
                return socket.portNumber;
            }
@@ -138,6 +145,7 @@ namespace iOSRemoteConnector
            } 
        }
 
+       [OperationContract]
        [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/deregister")]
        public void DeregisteriPhone(string identifier)
        {
@@ -147,11 +155,13 @@ namespace iOSRemoteConnector
            }
        }
 
+       [OperationContract]
        [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/return/{messageID}/{returnValue}")]
        public void MethodCallReturn(string identifier, String messageID, String returnValue)
        {
            Debug.WriteLine("iPhone: " + identifier + "returns " + messageID + " of " + returnValue);
            iOSDevice dev = Devices.GetDevice(identifier);
+           dev.ReturnCall(messageID, returnValue);
        }
     }
 }

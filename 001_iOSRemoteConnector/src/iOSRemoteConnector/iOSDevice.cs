@@ -11,6 +11,9 @@ namespace iOSRemoteConnector
 
         private iOSSocket socket;
 
+        // each call sent to the device, under its messageID
+        private Dictionary<String, MethodCall> sentCalls = new Dictionary<String, MethodCall>();
+
         public Dictionary<String, Byte[]> receivedFiles {get; set;}
         public Dictionary<String, Int32> downloadingFileIndex { get; set; }
 
@@ -24,11 +27,16 @@ namespace iOSRemoteConnector
 
         public void SendCall(MethodCall mc)
         {
+            sentCalls[mc.instanceMessageID.ToString()] = mc;
             socket.methodQueue.Enqueue(mc);
         }
 
-        public void ReturnCall(String messageID)
+        public void ReturnCall(String messageID, String returnValue)
         {
+            MethodCall mc = sentCalls[messageID];
+            mc.hasReturned = true;
+            if (mc.OnReturnHandler != null)
+                mc.OnReturnHandler(returnValue);
         }
 
         public void ExceptionCall(String messageID)
@@ -37,6 +45,7 @@ namespace iOSRemoteConnector
 
         public void DisconnectDevice()
         {
+            socket.EndServer();
         }
 
         public Int32 GetIndexForFile(String fileName)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using System.Net;
+using System.Configuration;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -15,13 +16,14 @@ namespace iOSRemoteConnector
         private TcpListener server = null;
         private StreamWriter logger = null;
         private IPAddress ip = null;
+        private volatile Boolean running = true;
 
         public Queue<MethodCall> methodQueue = null;
 
         public iOSSocket(String identification)
         {
             uuid = identification;
-            ip = IPAddress.Parse("192.168.0.100");
+            ip = IPAddress.Parse(ConfigurationManager.AppSettings["ServerAddress"]);
             methodQueue = new Queue<MethodCall>();
 
             String filename = "log" + uuid + ".txt";
@@ -49,7 +51,18 @@ namespace iOSRemoteConnector
 
             logger.WriteLine("Waiting on The Connection");
             logger.Flush();
-            Socket iPhoneConnection = server.AcceptSocket();
+            Socket iPhoneConnection;
+            try
+            {
+                iPhoneConnection = server.AcceptSocket();
+            }
+            catch (SocketException se)
+            {
+                // the listener was stopped by EndServer before a device connected
+                logger.WriteLine(se);
+                logger.Close();
+                return;
+            }
             if (iPhoneConnection.Connected)
             {
                 logger.WriteLine("Connected");
@@ -58,7 +71,7 @@ namespace iOSRemoteConnector
                 StreamWriter writer = new StreamWriter(networkStream);
                 StreamReader reader = new StreamReader(networkStream);
 
-                while (true)
+                while (running)
                 {
                     if (methodQueue.Count > 0)
                     {
@@ -76,6 +89,8 @@ namespace iOSRemoteConnector
 
         public void EndServer()
         {
+            running = false;
+            server.Stop();
         }
     }
 }
