@@ -1,11 +1,9 @@
-// Does the table front end's part with SurfaceBridge: hosts Service1 as the connector's Program does,
+// Does the table front end's part with SurfaceBridge: hosts Service1 through the connector's Program,
 // then sends calls to the iPhone of tag 1 and to the iPad once they have registered.
 // Usage: SurfaceExample.exe MOVIENAME
 using System;
-using System.Configuration;
 using System.Threading;
 using iOSRemoteConnector;
-using Microsoft.ServiceModel.Web;
 
 namespace SurfaceExample
 {
@@ -17,9 +15,7 @@ namespace SurfaceExample
         public static void Main(string[] args)
         {
             String movie = args[0];
-            Uri[] urilist = { new Uri("http://" + ConfigurationManager.AppSettings["ServerAddress"] + ":50010/iOSRemoteConnector") };
-            WebServiceHost2 host = new WebServiceHost2(typeof(Service1), false, urilist);
-            host.Open();
+            iOSRemoteConnector.Program.OpenHost();
 
             Console.WriteLine("Waiting for the iPhone " + IPhone + " to register...");
             while (!Devices.ContainsDevice(IPhone))

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    // Service1 hosted as Program hosts it, once for all connector tests.
+    // Service1 hosted by Program, once for all connector tests.
     public class ConnectorHost : IDisposable
     {
         public static readonly String BaseAddress =
@@ -23,8 +23,7 @@ namespace BackEnd.Tests
         {
             Directory.CreateDirectory("C:/Temp/Logs");
             Directory.CreateDirectory("C:/Temp/iPhoneData");
-            host = new WebServiceHost2(typeof(Service1), false, new Uri(BaseAddress));
-            host.Open();
+            host = Program.OpenHost();
         }
 
         public void Dispose()
