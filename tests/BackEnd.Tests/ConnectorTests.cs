@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net.Sockets;
+using iOSRemoteConnector;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -33,6 +34,17 @@ namespace BackEnd.Tests
                 ConnectorHost.Call("POST", "/register-a/deregister");
                 ConnectorHost.Call("POST", "/register-b/deregister");
             }
+        }
+
+        [Fact]
+        public void RegisterKeepsTheDevicesLogInTheLogFolder()
+        {
+            Service1 service = new Service1();
+            ConnectorHost.Connect(service.RegisteriPhone("/../../escaped")).Close();
+            service.DeregisteriPhone("/../../escaped");
+
+            Assert.True(File.Exists("C:/Temp/Logs/logescaped.txt"));
+            Assert.False(File.Exists("C:/Temp/escaped.txt"));
         }
 
         [Fact]

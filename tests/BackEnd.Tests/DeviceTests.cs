@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using iOSRemoteConnector;
 using Xunit;
@@ -77,6 +78,76 @@ namespace BackEnd.Tests
 
             Assert.False(Devices.ContainsDevice("never-connected"));
             Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
+        }
+
+        [Fact]
+        public void CallsSentFromManyThreadsEachReachTheDeviceOnce()
+        {
+            using (TcpClient device = ConnectorHost.Connect(ConnectorHost.Register("busy-device")))
+            {
+                try
+                {
+                    MethodCall[] calls = Enumerable.Range(0, 400).Select(i => new MethodCall("ping:messageID:")).ToArray();
+                    Parallel.ForEach(calls, call => Devices.GetDevice("busy-device").SendCall(call));
+
+                    StreamReader reader = new StreamReader(device.GetStream());
+                    String[] received = calls.Select(call => XElement.Parse(reader.ReadLine()).Element("messageID").Value).ToArray();
+                    Assert.Equal(calls.Select(call => call.instanceMessageID.ToString()).OrderBy(id => id), received.OrderBy(id => id));
+                }
+                finally
+                {
+                    ConnectorHost.Call("POST", "/busy-device/deregister");
+                }
+            }
+        }
+
+        [Fact]
+        public void ADeviceThatClosesItsConnectionEndsItsSocketAndTheConnectorServesOn()
+        {
+            Int32 port = ConnectorHost.Register("gone-device");
+            ConnectorHost.Connect(port).Close();
+            try
+            {
+                Boolean refused = false;
+                for (Int32 tries = 0; tries < 50 && !refused; tries++)
+                {
+                    Devices.GetDevice("gone-device").SendCall(new MethodCall("ping:messageID:"));
+                    Thread.Sleep(100);
+                    try { new TcpClient("127.0.0.1", port).Close(); }
+                    catch (SocketException) { refused = true; }
+                }
+                Assert.True(refused);
+                Assert.Equal("Success For Surface Bridge", ConnectorHost.Call("GET", "/gone-device/iphonetest"));
+            }
+            finally
+            {
+                ConnectorHost.Call("POST", "/gone-device/deregister");
+            }
+        }
+
+        [Fact]
+        public void APortInUseEndsTheDevicesSocketAndTheConnectorServesOn()
+        {
+            Int32 port = ConnectorHost.Register("port-probe");
+            ConnectorHost.Call("POST", "/port-probe/deregister");
+            TcpListener other = new TcpListener(IPAddress.Loopback, port + 1);
+            other.Start();
+            try
+            {
+                Assert.Equal(port + 1, ConnectorHost.Register("port-taken"));
+                String log = "C:/Temp/Logs/logport-taken.txt";
+                for (Int32 tries = 0; tries < 50 && !ReadShared(log).Contains("SocketException"); tries++)
+                    Thread.Sleep(100);
+                Thread.Sleep(500);
+
+                Assert.DoesNotContain("Waiting on The Connection", ReadShared(log));
+                Assert.Equal("Success For Surface Bridge", ConnectorHost.Call("GET", "/port-taken/iphonetest"));
+            }
+            finally
+            {
+                other.Stop();
+                ConnectorHost.Call("POST", "/port-taken/deregister");
+            }
         }
 
         private static String ReadShared(String path)

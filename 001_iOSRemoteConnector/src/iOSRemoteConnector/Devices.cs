@@ -12,24 +12,30 @@ namespace iOSRemoteConnector
         public static void AddNewDevice(iOSDevice dev)
         {
             String uuid = dev.uuid;
-            devices.Add(uuid, dev);
+            lock (devices)
+                devices.Add(uuid, dev);
         }
 
         public static void RemoveDevice(String uuid)
         {
-            iOSDevice dev = devices[uuid];
-            dev.DisconnectDevice();
-            devices.Remove(uuid);
+            lock (devices)
+            {
+                iOSDevice dev = devices[uuid];
+                dev.DisconnectDevice();
+                devices.Remove(uuid);
+            }
         }
 
         public static iOSDevice GetDevice(String uuid)
         {
-            return devices[uuid];
+            lock (devices)
+                return devices[uuid];
         }
 
         public static Boolean ContainsDevice(String uuid)
         {
-            return devices.Keys.Contains(uuid);
+            lock (devices)
+                return devices.Keys.Contains(uuid);
         }
     }
 }

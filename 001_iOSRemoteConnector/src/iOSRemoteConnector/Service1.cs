@@ -105,7 +105,7 @@ namespace iOSRemoteConnector
             chunk.CopyTo(toCopyTo, indexToStart);
 
             dev.SetIndexForFile(key, totalBytesRead);
-            Debug.WriteLine(name + "." + type + " " + totalBytesRead + " of " + totalNumberOfBytes + " " + totalBytesRead / totalNumberOfBytes);
+            Debug.WriteLine(name + "." + type + " " + totalBytesRead + " of " + toCopyTo.Length + " " + (Double)totalBytesRead / toCopyTo.Length);
         }
 
         [OperationContract]
@@ -124,25 +124,29 @@ namespace iOSRemoteConnector
        [WebInvoke(Method = "POST", UriTemplate = "/{identifier}/register")]
        public Int32 RegisteriPhone(string identifier)
        {
-           if (!Devices.ContainsDevice(identifier))
+           // a check and an add at once, so that two registers of one device make one socket
+           lock (Devices.devices)
            {
-               iOSSocket socket = new iOSSocket(identifier);
+               if (!Devices.ContainsDevice(identifier))
+               {
+                   iOSSocket socket = new iOSSocket(identifier);
 
-               // build a new device and add it to the dictionary
-               iOSDevice newDevice = new iOSDevice(socket, identifier);
-               Devices.AddNewDevice(newDevice);
+                   // build a new device and add it to the dictionary
+                   iOSDevice newDevice = new iOSDevice(socket, identifier);
+                   Devices.AddNewDevice(newDevice);
 
-               Thread connectThread = new Thread(new ThreadStart(socket.RunServer));
-               connectThread.IsBackground = true; // ends with the connector
-               connectThread.Start();
-               return socket.portNumber;
+                   Thread connectThread = new Thread(new ThreadStart(socket.RunServer));
+                   connectThread.IsBackground = true; // ends with the connector
+                   connectThread.Start();
+                   return socket.portNumber;
+               }
+
+               else
+               {
+                   iOSDevice oldDevice = Devices.GetDevice(identifier);
+                   return oldDevice.GetPortNumber();
+               } 
            }
-
-           else
-           {
-               iOSDevice oldDevice = Devices.GetDevice(identifier);
-               return oldDevice.GetPortNumber();
-           } 
        }
 
        [OperationContract]

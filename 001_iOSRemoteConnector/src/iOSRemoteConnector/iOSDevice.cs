@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Windows.Media;
 using System.IO;
 
@@ -12,7 +13,7 @@ namespace iOSRemoteConnector
         private iOSSocket socket;
 
         // each call sent to the device, under its messageID
-        private Dictionary<String, MethodCall> sentCalls = new Dictionary<String, MethodCall>();
+        private ConcurrentDictionary<String, MethodCall> sentCalls = new ConcurrentDictionary<String, MethodCall>();
 
         public Dictionary<String, Byte[]> receivedFiles {get; set;}
         public Dictionary<String, Int32> downloadingFileIndex { get; set; }
@@ -93,9 +94,8 @@ namespace iOSRemoteConnector
                 Byte[] file = this.receivedFiles[filename];
                 MemoryStream ms = new MemoryStream(file);
                 ms.Position = 0;
-                System.Drawing.Bitmap bm = new System.Drawing.Bitmap(ms);
-
-                bm.Save("omgwtf.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (System.Drawing.Bitmap bm = new System.Drawing.Bitmap(ms))
+                    bm.Save("omgwtf.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
 
                 // we can then put it into a control or something
                 System.Windows.Controls.Image movieThumbnail = new System.Windows.Controls.Image();

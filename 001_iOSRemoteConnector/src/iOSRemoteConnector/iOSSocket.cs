@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Net.Sockets;
 using System.Net;
 using System.Configuration;
@@ -18,15 +19,15 @@ namespace iOSRemoteConnector
         private IPAddress ip = null;
         private volatile Boolean running = true;
 
-        public Queue<MethodCall> methodQueue = null;
+        public ConcurrentQueue<MethodCall> methodQueue = null;
 
         public iOSSocket(String identification)
         {
             uuid = identification;
             ip = IPAddress.Parse(ConfigurationManager.AppSettings["ServerAddress"]);
-            methodQueue = new Queue<MethodCall>();
+            methodQueue = new ConcurrentQueue<MethodCall>();
 
-            String filename = "log" + uuid + ".txt";
+            String filename = "log" + Path.GetFileName(uuid) + ".txt";
             logger = new StreamWriter(Path.Combine("C:\\Temp\\Logs", filename));
 
             portNumber = nextPortNumber;
@@ -45,7 +46,8 @@ namespace iOSRemoteConnector
             catch (SocketException se)
             {
                 logger.WriteLine(se);
-                logger.Flush();
+                logger.Close();
+                return;
             }
 
 
@@ -71,20 +73,29 @@ namespace iOSRemoteConnector
                 StreamWriter writer = new StreamWriter(networkStream);
                 StreamReader reader = new StreamReader(networkStream);
 
-                while (running)
+                try
                 {
-                    if (methodQueue.Count > 0)
+                    while (running)
                     {
-                        MethodCall call = methodQueue.Dequeue();
-                        writer.WriteLine(call.ToString());
-                        writer.Flush();
-                        logger.WriteLine(call);
-                        logger.Flush();
+                        MethodCall call;
+                        if (methodQueue.TryDequeue(out call))
+                        {
+                            writer.WriteLine(call.ToString());
+                            writer.Flush();
+                            logger.WriteLine(call);
+                            logger.Flush();
+                        }
                     }
+                }
+                catch (IOException ioe)
+                {
+                    // the device closed its connection
+                    logger.WriteLine(ioe);
                 }
             }
             logger.Close();
             iPhoneConnection.Close();
+            server.Stop();
         }
 
         public void EndServer()
