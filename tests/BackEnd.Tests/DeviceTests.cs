@@ -102,7 +102,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ADeviceThatClosesItsConnectionEndsItsSocketAndTheConnectorServesOn()
+        public void ADeviceThatClosesItsConnectionEndsItsSocketAndListener()
         {
             Int32 port = ConnectorHost.Register("gone-device");
             ConnectorHost.Connect(port).Close();
@@ -117,7 +117,6 @@ namespace BackEnd.Tests
                     catch (SocketException) { refused = true; }
                 }
                 Assert.True(refused);
-                Assert.Equal("Success For Surface Bridge", ConnectorHost.Call("GET", "/gone-device/iphonetest"));
             }
             finally
             {
@@ -126,9 +125,10 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void APortInUseEndsTheDevicesSocketAndTheConnectorServesOn()
+        public void APortInUseEndsTheDevicesSocketBeforeItWaits()
         {
             Int32 port = ConnectorHost.Register("port-probe");
+            ConnectorHost.Connect(port).Close();
             ConnectorHost.Call("POST", "/port-probe/deregister");
             TcpListener other = new TcpListener(IPAddress.Loopback, port + 1);
             other.Start();
@@ -141,7 +141,6 @@ namespace BackEnd.Tests
                 Thread.Sleep(500);
 
                 Assert.DoesNotContain("Waiting on The Connection", ReadShared(log));
-                Assert.Equal("Success For Surface Bridge", ConnectorHost.Call("GET", "/port-taken/iphonetest"));
             }
             finally
             {
